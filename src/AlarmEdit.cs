@@ -30,6 +30,8 @@ namespace XReminder
             if (int_RowID == -1)
             {
                 bindingSource_Alarm.AddNew();
+                // Mono's BindingSource does not move to the row that AddNew adds.
+                bindingSource_Alarm.Position = bindingSource_Alarm.Count - 1;
             }
             else
             {
@@ -463,7 +465,7 @@ namespace XReminder
             // dateTimePicker_IterationPeriod
             // 
             this.dateTimePicker_IterationPeriod.Checked = false;
-            this.dateTimePicker_IterationPeriod.CustomFormat = "hh:mm";
+            this.dateTimePicker_IterationPeriod.CustomFormat = "HH:mm";
             this.dateTimePicker_IterationPeriod.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bindingSource_Alarm, "IterationPeriod", true));
             this.dateTimePicker_IterationPeriod.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSource_Alarm, "Iterative", true));
             this.dateTimePicker_IterationPeriod.Format = System.Windows.Forms.DateTimePickerFormat.Custom;

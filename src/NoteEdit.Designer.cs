@@ -218,7 +218,6 @@ namespace XReminder
             // 
             this.bindingSource_Alarm.DataMember = "Alarm";
             this.bindingSource_Alarm.DataSource = this.xReminderDataSet;
-            this.bindingSource_Alarm.Sort = "Title";
             // 
             // xReminderDataSet
             // 
@@ -554,7 +553,7 @@ namespace XReminder
             // 
             // label_SpecificTime1Value
             // 
-            this.label_SpecificTime1Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "hh:mm"));
+            this.label_SpecificTime1Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "HH:mm"));
             this.label_SpecificTime1Value.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label_SpecificTime1Value.Location = new System.Drawing.Point(147, 416);
             this.label_SpecificTime1Value.Name = "label_SpecificTime1Value";
@@ -565,7 +564,7 @@ namespace XReminder
             // 
             // label_SpecificTime2Value
             // 
-            this.label_SpecificTime2Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "hh:mm"));
+            this.label_SpecificTime2Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "HH:mm"));
             this.label_SpecificTime2Value.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label_SpecificTime2Value.Location = new System.Drawing.Point(147, 443);
             this.label_SpecificTime2Value.Name = "label_SpecificTime2Value";
@@ -576,7 +575,7 @@ namespace XReminder
             // 
             // label_SpecificTime3Value
             // 
-            this.label_SpecificTime3Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "hh:mm"));
+            this.label_SpecificTime3Value.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "SpecificTime3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "HH:mm"));
             this.label_SpecificTime3Value.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label_SpecificTime3Value.Location = new System.Drawing.Point(147, 470);
             this.label_SpecificTime3Value.Name = "label_SpecificTime3Value";
@@ -587,7 +586,7 @@ namespace XReminder
             // 
             // label_IterationPeriod
             // 
-            this.label_IterationPeriod.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "IterationPeriod", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "hh:mm"));
+            this.label_IterationPeriod.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource_Alarm, "IterationPeriod", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "HH:mm"));
             this.label_IterationPeriod.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label_IterationPeriod.Location = new System.Drawing.Point(147, 497);
             this.label_IterationPeriod.Name = "label_IterationPeriod";

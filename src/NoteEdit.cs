@@ -26,6 +26,9 @@ namespace XReminder
         {
             // Call the generated constructor
             InitializeComponent();
+            // Apply the time formats, which Mono's Binding constructor leaves switched off
+            foreach (Label label_Time in new Label[] { label_SpecificTime1Value, label_SpecificTime2Value, label_SpecificTime3Value, label_IterationPeriod })
+                label_Time.DataBindings[0].FormattingEnabled = true;
 
             // Initialize the row ID
             this.int_RowID = int_RowID;
@@ -46,6 +49,8 @@ namespace XReminder
             this.tableAdapter_Alarm.Fill(this.xReminderDataSet.Alarm);
             // Fill the notes
             this.tableAdapter_Note.Fill(this.xReminderDataSet.Note);
+            // Sort the alarms by title; Mono's BindingSource refuses a sort while it is initialized
+            bindingSource_Alarm.Sort = "Title";
 
             // Set up the category suggestions
             textBox_Category.AutoCompleteMode = AutoCompleteMode.Suggest;
@@ -82,6 +87,8 @@ namespace XReminder
             {
                 // Add a new note
                 bindingSource_Note.AddNew();
+                // Move to the new note, which Mono's BindingSource does not do by itself
+                bindingSource_Note.Position = bindingSource_Note.Count - 1;
                 // Set default values of dates to today
                 dateTimePicker_StartDate.Value = DateTime.Today;
                 // Both pickers get the same value, today at midnight, so their ticks are equal and
@@ -112,8 +119,9 @@ namespace XReminder
         /// <param name="e">Event parameters</param>
         private void NoteEdit_FormClosing(Object sender, FormClosingEventArgs e)
         {
-            // Check if there is a error
-            if (bool_Error == true)
+            // Check if there is a error, unless the form is cancelled (Mono validates the children
+            // again whenever a form closes)
+            if (bool_Error == true && this.DialogResult != DialogResult.Cancel)
             {
                 // Cancel the closing of form
                 e.Cancel = true;

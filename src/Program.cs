@@ -46,6 +46,7 @@ namespace XReminder
         static private DateTime datetime_StartTime = DateTime.Now;
         static private bool bool_DisableAll = false;
         static private bool bool_DisableAllUntilShutdown = false;
+        internal const string string_ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0; Data source=|DataDirectory|\XReminder.mdb";
 
         [System.STAThread]
         static void Main()
@@ -168,6 +169,7 @@ namespace XReminder
         {
             if (form_Reminders != null)
                 form_Reminders.DisableButtonState(true);
+            contextMenu_XReminder.MenuItems[0].Checked = false;
             form_Notes = null;
         }
 
@@ -179,7 +181,7 @@ namespace XReminder
             OleDbConnection adoConn = new OleDbConnection();
             try
             {
-                adoConn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0; Data source=|DataDirectory|\XReminder.mdb";
+                adoConn.ConnectionString = string_ConnectionString;
 
                 adoConn.Open();
                 // Jet date literals must be #MM/dd/yyyy#, so invariant culture keeps local date
