@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using XReminder.XReminderDataSetTableAdapters;
 using Xunit;
 
@@ -28,6 +29,8 @@ namespace XReminder.Tests
             Program.list_TodayReminders.Clear();
             Program.list_CurrentReminders.Clear();
             SetProgram("datetime_StartTime", DateTime.Now);
+            SetProgram("bool_DisableAllUntilShutdown", false);
+            Registry.CurrentUser.CreateSubKey("Software\\Impression calleRen\\XReminder").SetValue("DisableAll", "false");
             // The tray menu as Program.Main builds it
             Program.contextMenu_XReminder = new ContextMenu();
             foreach (string str_Handler in new[] { "Open_Click", "DisableAll_Click", "DisableAllUntilShutdown_Click", "Exit_Click" })
