@@ -13,7 +13,7 @@ namespace XReminder.Tests
         }
 
         /// <summary>
-        /// An alarm at this minute in the given slot, and the time that the check must run in
+        /// An alarm at this minute in the given time slot
         /// </summary>
         private static int AddTimedAlarm(string str_Slot)
         {
