@@ -1,8 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
-using System.Text;
+using System.Linq;
 
 namespace XReminder
 {
@@ -88,6 +89,14 @@ namespace XReminder.XReminderDataSetTableAdapters
         }
 
         /// <summary>
+        /// The columns of the table that the data file stores, leaving out those computed from others
+        /// </summary>
+        private static List<DataColumn> StoredColumns(DataTable datatable)
+        {
+            return datatable.Columns.Cast<DataColumn>().Where(c => c.Expression.Length == 0).ToList();
+        }
+
+        /// <summary>
         /// Fill the table with the rows of the data file
         /// </summary>
         public Int32 Fill(DataTable datatable)
@@ -101,13 +110,13 @@ namespace XReminder.XReminderDataSetTableAdapters
 
                 if (ClearBeforeFill)
                     datatable.Clear();
+                List<DataColumn> list_Columns = StoredColumns(datatable);
                 Int32 int_Count = 0;
                 while (adoReader.Read())
                 {
                     DataRow datarow = datatable.NewRow();
-                    foreach (DataColumn datacolumn in datatable.Columns)
-                        if (datacolumn.Expression.Length == 0)
-                            datarow[datacolumn] = adoReader[datacolumn.ColumnName];
+                    foreach (DataColumn datacolumn in list_Columns)
+                        datarow[datacolumn] = adoReader[datacolumn.ColumnName];
                     datatable.Rows.Add(datarow);
                     int_Count++;
                 }
@@ -122,7 +131,7 @@ namespace XReminder.XReminderDataSetTableAdapters
         }
 
         /// <summary>
-        /// Write the added, modified and deleted rows of the table to the data file
+        /// Write the added and modified rows of the table to the data file
         /// </summary>
         public Int32 Update(DataTable datatable)
         {
@@ -132,37 +141,22 @@ namespace XReminder.XReminderDataSetTableAdapters
                 adoConn.ConnectionString = Program.string_ConnectionString;
                 adoConn.Open();
 
-                // The stored columns, and the SQL that writes them with their values as parameters
-                StringBuilder sb_Names = new StringBuilder(), sb_Marks = new StringBuilder(), sb_Sets = new StringBuilder();
-                foreach (DataColumn datacolumn in datatable.Columns)
-                {
-                    if (datacolumn.Expression.Length > 0)
-                        continue;
-                    String str_Comma = sb_Names.Length > 0 ? ", " : "";
-                    sb_Names.Append(str_Comma + "[" + datacolumn.ColumnName + "]");
-                    sb_Marks.Append(str_Comma + "?");
-                    sb_Sets.Append(str_Comma + "[" + datacolumn.ColumnName + "]=?");
-                }
-                String str_Where = " WHERE [" + str_Key + "]=?";
+                // The SQL that writes the stored columns, with their values as parameters
+                List<DataColumn> list_Columns = StoredColumns(datatable);
+                String str_Insert = "INSERT INTO [" + str_Table + "] (" + String.Join(", ", list_Columns.Select(c => "[" + c.ColumnName + "]"))
+                    + ") VALUES (" + String.Join(", ", list_Columns.Select(c => "?")) + ")";
+                String str_Update = "UPDATE [" + str_Table + "] SET " + String.Join(", ", list_Columns.Select(c => "[" + c.ColumnName + "]=?"))
+                    + " WHERE [" + str_Key + "]=?";
 
                 Int32 int_Count = 0;
                 foreach (DataRow datarow in datatable.Rows)
                 {
-                    OleDbCommand adoCmd;
-                    if (datarow.RowState == DataRowState.Added)
-                        adoCmd = new OleDbCommand("INSERT INTO [" + str_Table + "] (" + sb_Names + ") VALUES (" + sb_Marks + ")", adoConn);
-                    else if (datarow.RowState == DataRowState.Modified)
-                        adoCmd = new OleDbCommand("UPDATE [" + str_Table + "] SET " + sb_Sets + str_Where, adoConn);
-                    else if (datarow.RowState == DataRowState.Deleted)
-                        adoCmd = new OleDbCommand("DELETE FROM [" + str_Table + "]" + str_Where, adoConn);
-                    else
+                    if (datarow.RowState != DataRowState.Added && datarow.RowState != DataRowState.Modified)
                         continue;
-
-                    if (datarow.RowState != DataRowState.Deleted)
-                        foreach (DataColumn datacolumn in datatable.Columns)
-                            if (datacolumn.Expression.Length == 0)
-                                adoCmd.Parameters.AddWithValue(datacolumn.ColumnName, datarow[datacolumn]);
-                    if (datarow.RowState != DataRowState.Added)
+                    OleDbCommand adoCmd = new OleDbCommand(datarow.RowState == DataRowState.Added ? str_Insert : str_Update, adoConn);
+                    foreach (DataColumn datacolumn in list_Columns)
+                        adoCmd.Parameters.AddWithValue(datacolumn.ColumnName, datarow[datacolumn]);
+                    if (datarow.RowState == DataRowState.Modified)
                         adoCmd.Parameters.AddWithValue(str_Key, datarow[str_Key, DataRowVersion.Original]);
                     int_Count += adoCmd.ExecuteNonQuery();
                 }
