@@ -205,6 +205,8 @@ namespace XReminder
             {
                 // Clear error provider flag
                 errorProvider_NoteEdit.SetError(textBox_Title, "");
+                // Clear the error flag, unless the other field is still wrong
+                this.bool_Error = errorProvider_NoteEdit.GetError(dateTimePicker_EndDate).Length != 0;
             }
         }
 
@@ -234,6 +236,8 @@ namespace XReminder
             {
                 // Clear error provider flag
                 errorProvider_NoteEdit.SetError(dateTimePicker_EndDate, "");
+                // Clear the error flag, unless the other field is still wrong
+                bool_Error = errorProvider_NoteEdit.GetError(textBox_Title).Length != 0;
             }
         }
     }

@@ -44,6 +44,7 @@ namespace XReminder
         static private Timer timer_Reminders = new Timer();
         internal static Reminders form_Reminders = null;
         static private DateTime datetime_StartTime = DateTime.Now;
+        static private DateTime datetime_Today = DateTime.Today;
         static private bool bool_DisableAll = false;
         static private bool bool_DisableAllUntilShutdown = false;
         internal const string string_ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0; Data source=|DataDirectory|\XReminder.mdb";
@@ -197,30 +198,29 @@ namespace XReminder
                 while (adoReader.Read())
                 {
                     Reminder reminder = new Reminder();
-                    // These casts assume the columns are not NULL. With the LEFT JOIN, a note with
-                    // no Alarm row gives DBNull for the flags, the cast throws, and the rest of
-                    // the rows are not loaded.
+                    // With the LEFT JOIN, a note with no Alarm row gives DBNull for the flags,
+                    // which count as false, so such a note is loaded but never shown.
                     reminder.NoteID = (int)adoReader["NoteID"];
                     reminder.Title = (string)adoReader["Title"];
                     reminder.Details = (string)adoReader["Details"];
                     reminder.StartDate = (DateTime)adoReader["StartDate"];
                     reminder.EndDate = (DateTime)adoReader["EndDate"];
-                    reminder.StartUp = (bool)adoReader["StartUp"];
-                    reminder.TimeSpecific1 = (bool)adoReader["TimeSpecific1"];
+                    reminder.StartUp = adoReader["StartUp"].Equals(true);
+                    reminder.TimeSpecific1 = adoReader["TimeSpecific1"].Equals(true);
                     // A NULL column comes back as DBNull, whose ToString is empty. Such a row
                     // keeps the default DateTime for that slot.
                     if (adoReader["SpecificTime1"]!=null && adoReader["SpecificTime1"].ToString() != "")
                         reminder.SpecificTime1 = (DateTime)adoReader["SpecificTime1"];
-                    reminder.TimeSpecific2 = (bool)adoReader["TimeSpecific2"];
+                    reminder.TimeSpecific2 = adoReader["TimeSpecific2"].Equals(true);
                     if (adoReader["SpecificTime2"] != null && adoReader["SpecificTime2"].ToString() != "")
                         reminder.SpecificTime2 = (DateTime)adoReader["SpecificTime2"];
-                    reminder.TimeSpecific3 = (bool)adoReader["TimeSpecific3"];
+                    reminder.TimeSpecific3 = adoReader["TimeSpecific3"].Equals(true);
                     if (adoReader["SpecificTime3"] != null && adoReader["SpecificTime3"].ToString() != "")
                         reminder.SpecificTime3 = (DateTime)adoReader["SpecificTime3"];
-                    reminder.Iterative = (bool)adoReader["Iterative"];
+                    reminder.Iterative = adoReader["Iterative"].Equals(true);
                     if (adoReader["IterationPeriod"] != null && adoReader["IterationPeriod"].ToString() != "")
                         reminder.IterationPeriod = TimeSpan.Parse(((DateTime)adoReader["IterationPeriod"]).ToString("HH:mm", CultureInfo.InvariantCulture));
-                    reminder.Sound = (bool)adoReader["Sound"];
+                    reminder.Sound = adoReader["Sound"].Equals(true);
                     list_TodayReminders.Add(reminder);
                 }
             }
@@ -397,6 +397,13 @@ namespace XReminder
                 else
                 {
                     bool_DisableAll = false;
+                }
+
+                // Past midnight, the notes of the new day are loaded in place of the old day's
+                if (datetime_Today != DateTime.Today)
+                {
+                    datetime_Today = DateTime.Today;
+                    GetTodayReminders();
                 }
 
                 if (!bool_DisableAll)

@@ -34,15 +34,17 @@ namespace XReminder.Tests
             AddNote("Starts tomorrow", dt_Today.AddDays(1), dt_Today.AddDays(3), 1);
             AddNote("Disabled", dt_Today, dt_Today, 1, true);
             AddNote("Not at start-up", dt_Today, dt_Today, AddAlarm(r => r["Title"] = "Timed"));
+            AddNote("Alarm missing", dt_Today, dt_Today, 99);
 
             Program.GetTodayReminders();
             CallProgram("GetCurrentStartUpReminders");
             CallProgram("GetCurrentStartUpReminders");
 
-            // Ordered by end date; a note already shown is not added twice
+            // Ordered by end date; a note already shown is not added twice; a note whose alarm is
+            // missing is loaded, with no alarm, and the notes after it too
             Assert.Equal(new[] { "Ends today", "Starts today" }, CurrentTitles());
             Assert.Equal("Ends today details", Program.list_CurrentReminders[0].Details);
-            Assert.Equal(3, Program.list_TodayReminders.Count);
+            Assert.Equal(4, Program.list_TodayReminders.Count);
         }
 
         [Fact]
@@ -60,6 +62,12 @@ namespace XReminder.Tests
             Assert.Same(form_Reminders, Program.form_Reminders);
             Assert.True(form_Reminders.Visible);
             Assert.Equal(new[] { "At this minute" }, Column(form_Reminders, "dataGridView_Reminders", 0));
+
+            // Past midnight, the notes of the new day are loaded
+            AddNote("Of the new day", DateTime.Today, DateTime.Today, AddTimedAlarm("3"));
+            SetProgram("datetime_Today", DateTime.Today.AddDays(-1));
+            CallProgram("CheckPeriodically");
+            Assert.Equal(new[] { "At this minute", "Of the new day" }, CurrentTitles());
         }
 
         [Fact]

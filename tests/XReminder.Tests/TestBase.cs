@@ -21,6 +21,8 @@ namespace XReminder.Tests
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         private readonly string str_Directory = Path.Combine(Path.GetTempPath(), "XReminder.Tests." + Guid.NewGuid().ToString("N"));
+        private readonly EventHandler handler_MessageBox;
+        private bool bool_MessageBoxShown;
 
         protected TestBase()
         {
@@ -30,6 +32,15 @@ namespace XReminder.Tests
             Program.list_CurrentReminders.Clear();
             SetProgram("datetime_StartTime", DateTime.Now);
             SetProgram("bool_DisableAllUntilShutdown", false);
+            // A message box, such as Program's error message, would wait for a click; it is closed
+            // and fails the test
+            handler_MessageBox = delegate
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().DeclaringType == typeof(MessageBox));
+                bool_MessageBoxShown |= form != null;
+                form?.Close();
+            };
+            Application.Idle += handler_MessageBox;
             Registry.CurrentUser.CreateSubKey("Software\\Impression calleRen\\XReminder").SetValue("DisableAll", "false");
             // The tray menu as Program.Main builds it
             Program.contextMenu_XReminder = new ContextMenu();
@@ -44,6 +55,8 @@ namespace XReminder.Tests
             Program.form_Reminders = null;
             SetProgram("form_Notes", null);
             Directory.Delete(str_Directory, true);
+            Application.Idle -= handler_MessageBox;
+            Assert.False(bool_MessageBoxShown, "A message box was shown");
         }
 
         protected static MenuItem Menu(int int_Index)

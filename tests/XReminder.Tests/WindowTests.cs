@@ -108,21 +108,22 @@ namespace XReminder.Tests
             {
                 Assert.Equal("Lunch", Field<TextBox>(form, "textBox_Title").Text);
                 Field<DateTimePicker>(form, "dateTimePicker_IterationPeriod").Checked = true;
-                Field<DateTimePicker>(form, "dateTimePicker_IterationPeriod").Value = new DateTime(1899, 12, 30, 0, 45, 0);
+                Field<DateTimePicker>(form, "dateTimePicker_IterationPeriod").Value = new DateTime(1899, 12, 30, 13, 45, 0);
+                Assert.Equal("13:45", Field<DateTimePicker>(form, "dateTimePicker_IterationPeriod").Text);
                 Leave(form, "dateTimePicker_IterationPeriod");
                 Click(form, "button_Ok");
             });
             Click(form_Notes, "button_EditAlarm");
 
             DataRow datarow = Read("Alarm").Rows.Find(2);
-            Assert.Equal(new object[] { "Lunch", 2, true, new DateTime(1899, 12, 30, 14, 30, 0), true, new DateTime(1899, 12, 30, 0, 45, 0) },
+            Assert.Equal(new object[] { "Lunch", 2, true, new DateTime(1899, 12, 30, 14, 30, 0), true, new DateTime(1899, 12, 30, 13, 45, 0) },
                 new[] { "Title", "Type", "TimeSpecific1", "SpecificTime1", "Iterative", "IterationPeriod" }.Select(c => datarow[c]));
 
             // NoteEdit shows the alarm's values, its times in 24 hours, and its type's title
             AddNote("Eat", DateTime.Today, DateTime.Today, 2);
             NoteEdit form_NoteEdit = new NoteEdit(1);
             form_NoteEdit.Show();
-            Assert.Equal(new[] { "User", "14:30", "00:45" }, new[] { "label_TypeValue", "label_SpecificTime1Value", "label_IterationPeriod" }.Select(l => Field<Label>(form_NoteEdit, l).Text));
+            Assert.Equal(new[] { "User", "14:30", "13:45" }, new[] { "label_TypeValue", "label_SpecificTime1Value", "label_IterationPeriod" }.Select(l => Field<Label>(form_NoteEdit, l).Text));
         }
     }
 }
