@@ -192,7 +192,7 @@ namespace XReminder
             if (textBox_Title.Text.Length == 0)
             {
                 // Set the error flag
-                this.bool_Error = true; ;
+                this.bool_Error = true;
                 // Align the error icon
                 errorProvider_NoteEdit.SetIconAlignment(textBox_Title, ErrorIconAlignment.MiddleLeft);
                 // Show the error icon and message box below middle left of control
@@ -217,10 +217,8 @@ namespace XReminder
         /// <param name="e">Event parameters</param>
         private void dateTimePicker_EndDate_Validated(object sender, EventArgs e)
         {
-            // Get the value of start date
-            DateTime dt_StartDate = dateTimePicker_StartDate.Value;
             // Verify if start date is after end date
-            if (dt_StartDate.Ticks > dateTimePicker_EndDate.Value.Ticks)
+            if (dateTimePicker_StartDate.Value.Ticks > dateTimePicker_EndDate.Value.Ticks)
             {
                 // Set the error flag
                 bool_Error = true;
